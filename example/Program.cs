@@ -1,0 +1,1 @@
+System.Console.WriteLine($"{ThisAssembly.AssemblyTitle} {ThisAssembly.AssemblyInformationalVersion} {ThisAssembly.AssemblyConfiguration} {ThisAssembly.GitCommitId} {ThisAssembly.GitCommitDate:u}");
